@@ -128,8 +128,8 @@ public class Form1Tests : IDisposable
     [Fact]
     public void FrameThatBreaksTheProtocolDropsTheRead()
     {
-        var record = new byte[] { 0xAA, 0x22, 0, 1, 26, 12, 1, 8, 30, 0, 0, 45, 0, 125, 0, 123, 0, 128 };
-        StartPeer(record.Concat(new byte[] { 0xAA, 0x99 }).ToArray());
+        var record = new byte[] { CMDTYPE.TYPEAA, CMDTYPE.DATA1, 0, 1, 26, 12, 1, 8, 30, 0, 0, 45, 0, 125, 0, 123, 0, 128 };
+        StartPeer(record.Concat(new byte[] { CMDTYPE.TYPEAA, 0x99 }).ToArray());
         _form.ReadRecords(CMDTYPE.TYPE11);
         Assert.Equal("读取数据解析异常，清除数据。", Status);
         Assert.Equal(0, Grid.Rows.Count);
